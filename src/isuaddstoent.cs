@@ -1370,7 +1370,7 @@ namespace isuaddsto_
         }
 
         /// <summary>
-        /// Returns true. Failures in the Start, End and ErrHdlr forms are recorded as ILBO0012.
+        /// Returns true. Failures in every form are recorded as ILBO0012.
         /// </summary>
         public bool PreProcess2_Start(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
@@ -1404,7 +1404,7 @@ namespace isuaddsto_
             }
             catch (Exception ex)
             {
-                FillMessageObject("isuaddstoent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("isuaddstoent : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1416,7 +1416,7 @@ namespace isuaddsto_
             }
             catch (Exception ex)
             {
-                FillMessageObject("isuaddstoent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("isuaddstoent : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1471,7 +1471,7 @@ namespace isuaddsto_
         }
 
         /// <summary>
-        /// Returns true. Failures in the Start, End and ErrHdlr forms are recorded as ILBO0013.
+        /// Returns true. Failures in every form are recorded as ILBO0013.
         /// </summary>
         public bool PreProcess3_Start(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
@@ -1505,7 +1505,7 @@ namespace isuaddsto_
             }
             catch (Exception ex)
             {
-                FillMessageObject("isuaddstoent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("isuaddstoent : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1517,7 +1517,7 @@ namespace isuaddsto_
             }
             catch (Exception ex)
             {
-                FillMessageObject("isuaddstoent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("isuaddstoent : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
