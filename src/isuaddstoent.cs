@@ -128,7 +128,7 @@ namespace isuaddsto_
             }
             catch (Exception ex)
             {
-                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\"" + ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1010,7 +1010,7 @@ namespace isuaddsto_
             }
             catch (Exception ex)
             {
-                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\"" + ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 // The PerformTask_* hooks report a failure differently from the rest. They record
                 // it and return false, so their callers get false and never an exception. Every
                 // other hook rethrows after recording.
@@ -1026,7 +1026,7 @@ namespace isuaddsto_
             }
             catch (Exception ex)
             {
-                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\"" + ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1044,7 +1044,7 @@ namespace isuaddsto_
             }
             catch (Exception ex)
             {
-                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\"" + ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1057,7 +1057,7 @@ namespace isuaddsto_
             }
             catch (Exception ex)
             {
-                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\"" + ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1076,7 +1076,7 @@ namespace isuaddsto_
             }
             catch (Exception ex)
             {
-                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\"" + ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1089,7 +1089,7 @@ namespace isuaddsto_
             }
             catch (Exception ex)
             {
-                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\"" + ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1107,7 +1107,7 @@ namespace isuaddsto_
             }
             catch (Exception ex)
             {
-                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\"" + ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1120,7 +1120,7 @@ namespace isuaddsto_
             }
             catch (Exception ex)
             {
-                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\"" + ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1137,7 +1137,7 @@ namespace isuaddsto_
             }
             catch (Exception ex)
             {
-                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\"" + ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1150,7 +1150,7 @@ namespace isuaddsto_
             }
             catch (Exception ex)
             {
-                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\"" + ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
+                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1167,7 +1167,7 @@ namespace isuaddsto_
             }
             catch (Exception ex2)
             {
-                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\"" + ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex2.Message);
+                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex2.Message);
                 return false;
             }
         }
@@ -1180,7 +1180,7 @@ namespace isuaddsto_
             }
             catch (Exception ex2)
             {
-                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\"" + ",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex2.Message);
+                FillMessageObject("isuaddstoent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex2.Message);
                 return false;
             }
         }
