@@ -11,7 +11,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// One test a job of the callout, called as the host calls it: through IILBO, IContext and
+    /// The callout's members, called as the host calls them: through IILBO, IContext and
     /// IIlboCallOut where the member is declared there, on the class where it is not.
     /// </summary>
     public class isuaddstoentTests
